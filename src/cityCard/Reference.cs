@@ -122,6 +122,9 @@ namespace csAdapter.cityCard
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void onSendMessageCompletedEventHandler(object sender, onSendMessageCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     public class onSendMessageCompletedEventArgs : AsyncCompletedEventArgs

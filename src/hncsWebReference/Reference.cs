@@ -161,6 +161,9 @@ namespace csAdapter.hncsWebReference
     }
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void ZaglKddXxQueryCompletedEventHandler(object sender, ZaglKddXxQueryCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     public class ZaglKddXxQueryCompletedEventArgs : AsyncCompletedEventArgs
@@ -182,6 +185,9 @@ namespace csAdapter.hncsWebReference
             }
         }
     }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    public delegate void ZAGL_WWSJSBCompletedEventHandler(object sender, ZAGL_WWSJSBCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
     [DebuggerStepThroughAttribute()]

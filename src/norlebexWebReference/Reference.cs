@@ -3,6 +3,38 @@
 namespace csAdapter.norlebexWebReference {
     
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Web.Services.WebServiceBindingAttribute(Name="WebServesSoap", Namespace="http://tempuri.org/")]
+    public class WebServes : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public WebServes() {
+            this.Url = global::csAdapter.Properties.Settings.Default.csAdapter_norlebexWebReference_WebServes;
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/InterNetUploadPenson", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool InterNetUploadPenson(VisitRecord model) {
+            object[] results = this.Invoke("InterNetUploadPenson", new object[] {
+                        model});
+            return ((bool)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/InterNetUpdatePenson", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool InterNetUpdatePenson(string guid) {
+            object[] results = this.Invoke("InterNetUpdatePenson", new object[] {
+                        guid});
+            return ((bool)(results[0]));
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/InterNetUploadHeartbeat", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool InterNetUploadHeartbeat(string termId) {
+            object[] results = this.Invoke("InterNetUploadHeartbeat", new object[] {
+                        termId});
+            return ((bool)(results[0]));
+        }
+    }
+    
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

@@ -151,10 +151,11 @@ namespace StandInServer
 
         static object GetInputService(XElement call)
         {
+            XElement sent = Part(call, "dt");
             DataSet data;
-            using (var reader = Part(call, "dt").CreateReader())
+            using (var reader = sent.CreateReader())
             {
-                data = (DataSet)Serializer(typeof(DataSet), Part(call, "dt").Name).Deserialize(reader);
+                data = (DataSet)Serializer(typeof(DataSet), sent.Name).Deserialize(reader);
             }
             DataRow[] rows = data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToArray();
             inputRows.AddRange(rows);

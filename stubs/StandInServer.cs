@@ -159,8 +159,9 @@ namespace StandInServer
             }
             DataRow[] rows = data.Tables.Cast<DataTable>().SelectMany(t => t.Rows.Cast<DataRow>()).ToArray();
             inputRows.AddRange(rows);
-            Console.WriteLine("GetInputService " + data.DataSetName + " took " + rows.Length + " rows, " + inputRows.Count + " held");
-            return "took " + rows.Length + " rows, " + inputRows.Count + " held";
+            string outcome = "took " + rows.Length + " rows, " + inputRows.Count + " held";
+            Console.WriteLine("GetInputService " + data.DataSetName + " " + outcome);
+            return outcome;
         }
 
         static object AddDbsx(XElement call)

@@ -57,8 +57,8 @@ namespace csAdapter
             }
             catch (Exception ex)
             {
-                // Error text is appended after any rows already built, so a failure returns
-                // partial data mixed with the exception.
+                // Rows already built are dropped, so a failure returns the exception text alone.
+                b.Clear();
                 b.Append(ex.Message).Append(ex.Source).Append(ex.StackTrace).Append(ex.ToString());
             }
             return b.ToString();

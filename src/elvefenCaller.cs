@@ -31,9 +31,9 @@ namespace csAdapter
                 {
                     // A null cell gives an empty string here, so such rows are skipped like any
                     // other non-"0" status.
-                    string guasho = dt.Rows[i]["挂失注销"].ToString();
+                    string lossStatus = dt.Rows[i]["挂失注销"].ToString();
                     //挂失注销状态字段
-                    if (guasho == "0")
+                    if (lossStatus == "0")
                     {
                         //读者条码
                                 

@@ -20,8 +20,7 @@ namespace csAdapter
             // catch them and return the text instead.
             InputService s = new InputService();
             s.Url = urlOption;
-            string ss= s.GetInputService(dt);
-            return ss;
+            return s.GetInputService(dt);
         }
         /// <summary>
         /// 新增提推信息
@@ -33,8 +32,7 @@ namespace csAdapter
             JWService.JWService s = new JWService.JWService();
             s.Url = serviceUrl;
             // The third and fourth service arguments are always sent as empty strings.
-            string zz = s.AddDBSX(userId, userName, "", "", title, titleLink, buttonTitle, buttonLink);
-            return zz;
+            return s.AddDBSX(userId, userName, "", "", title, titleLink, buttonTitle, buttonLink);
         }
         /// <summary>
         /// 删除提推信息

@@ -78,8 +78,7 @@ namespace csAdapter
             
             try
             {
-                bool zz = s.InterNetUploadPenson(model);
-                return zz ? "success" : "";
+                return s.InterNetUploadPenson(model) ? "success" : "";
 
             }
             catch (Exception ex)
@@ -100,8 +99,7 @@ namespace csAdapter
             try
             {
                 // The record is located by logId alone, the same value checkIn sends as Guid.
-                bool zz = s.InterNetUpdatePenson(logId);
-                return zz ? "success" : "";
+                return s.InterNetUpdatePenson(logId) ? "success" : "";
             }
             catch (Exception ex)
             {
